@@ -170,7 +170,7 @@ namespace AISMenu
                 {
                     // Opens the CIF view of the project. The /record:'*' value is passed through
                     // unchanged.
-                    string arguments = "/project:" + currentDirectory + @"\Projects\AnthraxCIF\AnthraxCIF.prj" + " /view:CIF" + " /record:'*'";
+                    string arguments = "/project:\"" + currentDirectory + @"\Projects\AnthraxCIF\AnthraxCIF.prj" + "\" /view:CIF" + " /record:'*'";
                     // "Enter.exe" is a relative name. It relies on the working directory that
                     // Construct set, while the existence check above uses the full path.
                     Process.Start(new ProcessStartInfo("Enter.exe", arguments));
@@ -210,7 +210,7 @@ namespace AISMenu
             {
                 if (prgFileExists)
                 {
-                    string arguments = "/script:" + currentDirectory + @"\Packages\Scripts\LatestCIFDataPkg.pks7" + " /autorun:true";
+                    string arguments = "/script:\"" + currentDirectory + @"\Packages\Scripts\LatestCIFDataPkg.pks7" + "\" /autorun:true";
                     Process.Start(new ProcessStartInfo("DataPackager.exe", arguments));
                     DialogResult dlgResult = MessageBox.Show("When the CIF data package is completed, attach the file \"LatestCIFDataPkg.edp7\" to an email and send to DALRIVIK. Go to the package folder now?", "Show Package Folder?", MessageBoxButtons.YesNo);
                     // The folder opened here differs from the script folder. It is where the user
@@ -248,7 +248,7 @@ namespace AISMenu
                 if (projFileExists)
                 {
                     // Same project as the CIF button, but opens the SummaryNotification view.
-                    string arguments = "/project:" + currentDirectory + @"\Projects\AnthraxCIF\AnthraxCIF.prj" + " /view:SummaryNotification" + " /record:'*'";
+                    string arguments = "/project:\"" + currentDirectory + @"\Projects\AnthraxCIF\AnthraxCIF.prj" + "\" /view:SummaryNotification" + " /record:'*'";
                     Process.Start(new ProcessStartInfo("Enter.exe", arguments));
                     Close();
                 }
@@ -280,7 +280,7 @@ namespace AISMenu
                 {
                     // Same flow as Package CIF, but with the SNF script and the Packages\SNF
                     // folder.
-                    string arguments = "/script:" + currentDirectory + @"\Packages\Scripts\LatestSNFDataPkg.pks7" + " /autorun:true";
+                    string arguments = "/script:\"" + currentDirectory + @"\Packages\Scripts\LatestSNFDataPkg.pks7" + "\" /autorun:true";
                     Process.Start(new ProcessStartInfo("DataPackager.exe", arguments));
                     DialogResult dlgResult = MessageBox.Show("When the SNF data package is completed, attach the file \"LatestSummaryDataPkg.edp7\" to an email and send to DALRIVIK. Go to the package folder now?", "Show Package Folder?", MessageBoxButtons.YesNo);
                     arguments = currentDirectory + @"\Packages\SNF\";
@@ -347,7 +347,7 @@ namespace AISMenu
                 {
                     // Here both the program and the map file are given as full paths, so this
                     // launch does not depend on the working directory.
-                    Process.Start(new ProcessStartInfo(filename, mapFile));
+                    Process.Start(new ProcessStartInfo(filename, "\"" + mapFile + "\""));
                     Close();
                 }
                 else

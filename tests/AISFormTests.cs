@@ -125,16 +125,18 @@ namespace AISMenu.Tests
         }
 
         /// <summary>
-        /// Each launch button starts its program with its arguments and closes the menu. Mono drops
-        /// the backslashes inside the arguments, so the parts are looked for one by one.
+        /// Each launch button starts its program with its arguments and closes the menu. A path in
+        /// the install folder ({0}), whose name holds spaces, reaches the program as one argument,
+        /// which the stand-in logs in double quotes. Mono drops the backslashes outside quotes, so
+        /// the parts are looked for one by one.
         /// </summary>
         [Theory]
-        [InlineData("btnCIF", null, "Enter.exe", "/project:", "AnthraxCIF.prj", "/view:CIF", "/record:")]
-        [InlineData("btnSNF", null, "Enter.exe", "/project:", "AnthraxCIF.prj", "/view:SummaryNotification", "/record:")]
-        [InlineData("btnPackCIF", "Show Package Folder?", "DataPackager.exe", "/script:", "LatestCIFDataPkg.pks7", "/autorun:true")]
-        [InlineData("btnPackSNF", "Show Package Folder?", "DataPackager.exe", "/script:", "LatestSNFDataPkg.pks7", "/autorun:true")]
+        [InlineData("btnCIF", null, "Enter.exe", @"""/project:{0}\Projects\AnthraxCIF\AnthraxCIF.prj""", "/view:CIF", "/record:")]
+        [InlineData("btnSNF", null, "Enter.exe", @"""/project:{0}\Projects\AnthraxCIF\AnthraxCIF.prj""", "/view:SummaryNotification", "/record:")]
+        [InlineData("btnPackCIF", "Show Package Folder?", "DataPackager.exe", @"""/script:{0}\Packages\Scripts\LatestCIFDataPkg.pks7""", "/autorun:true")]
+        [InlineData("btnPackSNF", "Show Package Folder?", "DataPackager.exe", @"""/script:{0}\Packages\Scripts\LatestSNFDataPkg.pks7""", "/autorun:true")]
         [InlineData("btnDashboard", null, "AnalysisDashboard.exe", "AnthraxCIFDashboard.cvs7")]
-        [InlineData("btnViewMap", null, "Mapping.exe", "CasesByCounty.map7")]
+        [InlineData("btnViewMap", null, "Mapping.exe", @"""{0}\CasesByCounty.map7""")]
         [InlineData("btnLaunchEpi7", null, "EpiInfo.exe")]
         public void LaunchButton_StartsItsProgram_AndClosesTheMenu(string button, string prompt, string program, params string[] arguments)
         {
@@ -149,7 +151,7 @@ namespace AISMenu.Tests
                 string launch = Assert.Single(Launches(install));
                 Assert.StartsWith(program + " ", launch);
                 foreach (string argument in arguments)
-                    Assert.Contains(argument, launch);
+                    Assert.Contains(string.Format(argument, install), launch);
             }
         }
 
