@@ -1,7 +1,7 @@
 // Stand-in for the suite's programs (Enter, DataPackager, AnalysisDashboard, Mapping, EpiInfo)
 // and for Explorer, which can't be had here. Its build copies it under each of their names into
-// "Epi Info 7"; it prints its own file name and the arguments it got, an argument that holds a
-// space in double quotes, and appends the same line to launches.log in its working folder.
+// "Epi Info 7"; it prints its own file name and the arguments it got (one that holds a space in
+// double quotes), and appends the same line to launches.log in its working folder.
 namespace AISMenu.Stubs
 {
     using System;
