@@ -15,7 +15,7 @@ namespace AISMenu
         #region Fields
 
         /// <summary>
-        /// The _wait form to show while the external programs are loading
+        /// The wait form to show while the external programs are loading
         /// </summary>
         private SplashScreenForm _waitForm;
 
