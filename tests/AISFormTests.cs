@@ -155,22 +155,28 @@ namespace AISMenu.Tests
             }
         }
 
+        /// <summary>
+        /// Counts only the wait forms that this menu opens: under Mono, one that an earlier test's
+        /// error message stood over can still be open (see README).
+        /// </summary>
         [Fact]
         public void LaunchClick_ShowsOneWaitForm_UntilTheApplicationIsIdle()
         {
             string install = Install(true, false);
+            SplashScreenForm[] before = Application.OpenForms.OfType<SplashScreenForm>().ToArray();
+            Func<IEnumerable<SplashScreenForm>> opened = () => Application.OpenForms.OfType<SplashScreenForm>().Except(before);
             using (AISForm menu = Open(install))
             {
                 Click(menu, "btnLaunchEpi7");
-                SplashScreenForm wait = Assert.Single(Application.OpenForms.OfType<SplashScreenForm>());
+                SplashScreenForm wait = Assert.Single(opened());
                 Assert.True(wait.Visible);
                 Assert.Equal("Loading...  Please wait.", wait.Controls[0].Text);
 
                 typeof(AISForm).GetMethod("ShowWaitForm", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { "Again" });
-                Assert.Same(wait, Assert.Single(Application.OpenForms.OfType<SplashScreenForm>()));
+                Assert.Same(wait, Assert.Single(opened()));
 
                 Application.RaiseIdle(EventArgs.Empty);
-                Assert.Empty(Application.OpenForms.OfType<SplashScreenForm>());
+                Assert.Empty(opened());
                 Assert.True(wait.IsDisposed);
             }
         }
